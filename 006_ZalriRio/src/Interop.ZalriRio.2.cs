@@ -12,7 +12,7 @@ namespace ZalriRio
                  global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl))]
     [global::System.Runtime.InteropServices.GuidAttribute("DD18AE59-EA36-461E-ADD2-5CD79FD22833")]
     [global::System.Runtime.InteropServices.ComImportAttribute]
-    public class TalneTroClientClass : TalneTro, TalneTroClient, TalneTroEvents_Event
+    public partial class TalneTroClientClass : TalneTro, TalneTroClient, TalneTroEvents_Event
     {
         /// <summary>
         /// Each member is declared extern with MethodImplOptions.InternalCall, so it has no managed

@@ -16,7 +16,7 @@ namespace ZenteVex
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class TalneTroClass : ITalneTro, TalneTro, ITalneTroEvents_Event
+	public partial class TalneTroClass : ITalneTro, TalneTro, ITalneTroEvents_Event
 	{
 		/// <summary>
 		/// This is the pattern for every member below. InternalCall with Runtime code type means

@@ -54,7 +54,50 @@ namespace TalneTroClient_COM {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
+                // Same unhook-then-hook rule as ButtonListSound, for the engine's events.
+                if ((this._voipclient != null)) {
+                    this._voipclient.OnConnectSuccess -= this.TalneTro_OnConnectSuccess;
+                    this._voipclient.OnConnectFailed -= this.TalneTro_OnConnectFailed;
+                    this._voipclient.OnConnectionLost -= this.TalneTro_OnConnectionLost;
+                    this._voipclient.OnAccepted -= this.TalneTro_OnAccepted;
+                    this._voipclient.OnCommandError -= this.TalneTro_OnError;
+                    this._voipclient.OnAddUser -= this.TalneTro_OnAddUser;
+                    this._voipclient.OnRemoveUser -= this.TalneTro_OnRemoveUser;
+                    this._voipclient.OnAddChannel -= this.TalneTro_OnAddChannel;
+                    this._voipclient.OnUpdateChannel -= this.voipclient_OnUpdateChannel;
+                    this._voipclient.OnRemoveChannel -= this.TalneTro_OnRemoveChannel;
+                    this._voipclient.OnJoinedChannel -= this.TalneTro_OnJoinedChannel;
+                    this._voipclient.OnUserMessage -= this.voipclient_OnUserMessage;
+                    this._voipclient.OnAdminMessage -= this.voipclient_OnAdminMessage;
+                    this._voipclient.OnChannelMessage -= this.voipclient_OnChannelMessage;
+                    this._voipclient.OnBroadcastMessage -= this.voipclient_OnBroadcastMessage;
+                    this._voipclient.OnLeftChannel -= this.voipclient_OnLeftChannel;
+                    this._voipclient.OnLoggedOut -= this.voipclient_OnLoggedOut;
+                    this._voipclient.OnAddFile -= this.voipclient_OnAddFile;
+                    this._voipclient.OnRemoveFile -= this.voipclient_OnRemoveFile;
+                }
                 this._voipclient = value;
+                if ((this._voipclient != null)) {
+                    this._voipclient.OnConnectSuccess += this.TalneTro_OnConnectSuccess;
+                    this._voipclient.OnConnectFailed += this.TalneTro_OnConnectFailed;
+                    this._voipclient.OnConnectionLost += this.TalneTro_OnConnectionLost;
+                    this._voipclient.OnAccepted += this.TalneTro_OnAccepted;
+                    this._voipclient.OnCommandError += this.TalneTro_OnError;
+                    this._voipclient.OnAddUser += this.TalneTro_OnAddUser;
+                    this._voipclient.OnRemoveUser += this.TalneTro_OnRemoveUser;
+                    this._voipclient.OnAddChannel += this.TalneTro_OnAddChannel;
+                    this._voipclient.OnUpdateChannel += this.voipclient_OnUpdateChannel;
+                    this._voipclient.OnRemoveChannel += this.TalneTro_OnRemoveChannel;
+                    this._voipclient.OnJoinedChannel += this.TalneTro_OnJoinedChannel;
+                    this._voipclient.OnUserMessage += this.voipclient_OnUserMessage;
+                    this._voipclient.OnAdminMessage += this.voipclient_OnAdminMessage;
+                    this._voipclient.OnChannelMessage += this.voipclient_OnChannelMessage;
+                    this._voipclient.OnBroadcastMessage += this.voipclient_OnBroadcastMessage;
+                    this._voipclient.OnLeftChannel += this.voipclient_OnLeftChannel;
+                    this._voipclient.OnLoggedOut += this.voipclient_OnLoggedOut;
+                    this._voipclient.OnAddFile += this.voipclient_OnAddFile;
+                    this._voipclient.OnRemoveFile += this.voipclient_OnRemoveFile;
+                }
             }
         }
         
@@ -969,6 +1012,7 @@ namespace TalneTroClient_COM {
             // "on_joined_channel" is called when we ourselves join a new channel.
             string chanpath = this.voipclient.GetChannelPath(nChannelID);
             TextBoxLog.AppendText(("Joined channel #" + (Conversions.ToString(nChannelID) + (" channel path " + chanpath))));
+            TextBoxLog.AppendText("\r\n");
         }
         
         private void ButtonLogin_Click(object sender, System.EventArgs e) {

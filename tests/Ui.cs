@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -106,7 +107,7 @@ namespace TalneTro.Tests
 		{
 			timer.Tick += delegate
 			{
-				foreach (Form form in new List<Form>(EnumerateForms()))
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
 				{
 					if (form.GetType().Name != "MessageBoxForm")
 						continue;
@@ -115,12 +116,6 @@ namespace TalneTro.Tests
 				}
 			};
 			timer.Start();
-		}
-
-		private static IEnumerable<Form> EnumerateForms()
-		{
-			foreach (Form form in Application.OpenForms)
-				yield return form;
 		}
 
 		public void WaitFor(string text)

@@ -100,7 +100,8 @@ namespace TalneTroServer
 			Channel root = server.AddChannel("/", "", "");
 			foreach(string name in Arg(args, "files").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
 				root.Files.Add(new ChannelFile { ID = server.nextFileID++, Name = name.Trim() });
-			server.Run(int.Parse(Arg(args, "port") == "" ? "10300" : args["port"]));
+			string port = Arg(args, "port");
+			server.Run(port == "" ? 10300 : int.Parse(port));
 		}
 
 		private void Run(int port)

@@ -7,47 +7,47 @@ using ZalriRio;
 
 namespace TalneTro.Tests
 {
-	public class ZalriRioTests
+	/// <summary>
+	/// A managed stand-in for a COM object that fires events (the control, the engine): one
+	/// connection point that records what is advised and unadvised.
+	/// </summary>
+	sealed class EventSource : IConnectionPointContainer, IConnectionPoint
 	{
-		/// <summary>
-		/// A managed stand-in for the control's COM object: one connection point that records what
-		/// is advised and unadvised.
-		/// </summary>
-		sealed class Control : IConnectionPointContainer, IConnectionPoint
+		public Guid AskedFor;
+		public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
+		public readonly List<int> Unadvised = new List<int>();
+		int nextCookie = 100;
+
+		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
 		{
-			public Guid AskedFor;
-			public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
-			public readonly List<int> Unadvised = new List<int>();
-			int nextCookie = 100;
-
-			public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
-			{
-				AskedFor = riid;
-				ppCP = this;
-			}
-
-			public void Advise(object pUnkSink, out int pdwCookie)
-			{
-				pdwCookie = nextCookie++;
-				Sinks.Add(pdwCookie, pUnkSink);
-			}
-
-			public void Unadvise(int dwCookie)
-			{
-				Unadvised.Add(dwCookie);
-			}
-
-			public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
-			public void GetConnectionInterface(out Guid pIID) { throw new NotSupportedException(); }
-			public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { throw new NotSupportedException(); }
-			public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
+			AskedFor = riid;
+			ppCP = this;
 		}
 
+		public void Advise(object pUnkSink, out int pdwCookie)
+		{
+			pdwCookie = nextCookie++;
+			Sinks.Add(pdwCookie, pUnkSink);
+		}
+
+		public void Unadvise(int dwCookie)
+		{
+			Unadvised.Add(dwCookie);
+		}
+
+		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
+		public void GetConnectionInterface(out Guid pIID) { throw new NotSupportedException(); }
+		public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { throw new NotSupportedException(); }
+		public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
+	}
+
+	public class ZalriRioTests
+	{
 		/// <summary>
 		/// Makes the event provider for the control, as the runtime does on a COM object's first
 		/// event subscription.
 		/// </summary>
-		static TalneTroEvents_Event ProviderFor(Control control)
+		static TalneTroEvents_Event ProviderFor(EventSource control)
 		{
 			Type provider = typeof(TalneTroEvents).Assembly.GetType("ZalriRio.TalneTroEvents_EventProvider");
 			return (TalneTroEvents_Event)Activator.CreateInstance(provider,
@@ -57,7 +57,7 @@ namespace TalneTro.Tests
 		[Fact]
 		public void EachHandlerGetsASinkThatIsUnadvisedOnRemoveAndOnDispose()
 		{
-			Control control = new Control();
+			EventSource control = new EventSource();
 			TalneTroEvents_Event events = ProviderFor(control);
 			int accepted = 0;
 			string message = null;

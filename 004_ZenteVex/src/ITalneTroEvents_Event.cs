@@ -4,8 +4,10 @@ namespace ZenteVex
 
     /// <summary>
     /// The managed events of the source interface ITalneTroEvents that the client window handles,
-    /// each typed with its delegate in ZenteVex.cs.
+    /// each typed with its delegate in ZenteVex.cs. On the COM engine the runtime routes them to
+    /// ITalneTroEvents_EventProvider.
     /// </summary>
+    [ComEventInterface(typeof(ITalneTroEvents), typeof(ITalneTroEvents_EventProvider))]
     [ComVisible(false)]
     public interface ITalneTroEvents_Event
     {

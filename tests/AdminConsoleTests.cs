@@ -128,6 +128,22 @@ namespace TalneTro.Tests
 		}
 
 		[Fact]
+		public void ACommandToAServerThatHasGoneDisconnectsTheConsole()
+		{
+			Server server = new Server("");
+			Ui.Run(() =>
+			{
+				using (Form1 form = Open())
+				{
+					Connect(form, server.Port.ToString());
+					Send(form, "ping");
+					server.Dispose();
+					Ui.WaitFor(() => { Type(form, "ping"); return Ui.Text(form, "buttonConnect") == "Connect"; }, "disconnect");
+				}
+			});
+		}
+
+		[Fact]
 		public void APortThatIsNotANumberLeavesTheConsoleDisconnected()
 		{
 			Ui.Run(() =>

@@ -464,8 +464,10 @@ namespace TalneTroAdmin
 				}
 				catch(Exception)
 				{
-					// Resetting to null leaves the form in the disconnected state, so the next
-					// click tries again. No message is shown to the user.
+					// Closing releases the socket at once, and resetting to null leaves the form
+					// in the disconnected state, so the next click tries again. No message is
+					// shown to the user.
+					tcpclient.Close();
 					tcpclient = null;
 					return;
 				}
@@ -522,7 +524,16 @@ namespace TalneTroAdmin
 
 			// ASCII cannot encode characters above 127, so those go out as '?'.
 			Byte[] data = System.Text.Encoding.ASCII.GetBytes(cmd);
-			tcpclient.GetStream().Write(data, 0, data.Length);	
+			try
+			{
+				tcpclient.GetStream().Write(data, 0, data.Length);	
+			}
+			catch(System.IO.IOException)
+			{
+				// The server has closed or dropped the connection: disconnect as the Disconnect
+				// button does, which also stops the timers.
+				buttonConnect_Click(this, EventArgs.Empty);
+			}
 		}
 
 		private void textBoxCmd_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
